@@ -107,7 +107,7 @@ namespace WelraVan.Stubs
                 DispIdAttribute id = (DispIdAttribute) Attribute.GetCustomAttribute(member, typeof(DispIdAttribute));
                 if (id != null && id.Value == dispId)
                 {
-                    foreach (object sink in new List<object>(this.m_Sinks.Values))
+                    foreach (object sink in this.m_Sinks.Values)
                     {
                         member.Invoke(sink, args);
                     }
