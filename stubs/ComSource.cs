@@ -15,8 +15,6 @@ namespace WelraVan.Stubs
     {
         public const int CONNECT_E_NOCONNECTION = unchecked((int) 0x80040200);
 
-        private readonly ComStandIn m_Container;
-
         private readonly Dictionary<Guid, ConnectionPoint> m_Points = new Dictionary<Guid, ConnectionPoint>();
 
         /// <summary>
@@ -28,8 +26,8 @@ namespace WelraVan.Stubs
             {
                 this.m_Points[sourceInterface.GUID] = new ConnectionPoint(sourceInterface);
             }
-            this.m_Container = new ComStandIn(typeof(IConnectionPointContainer), this);
-            this.ComObject = Marshal.GetObjectForIUnknown(this.m_Container.Pointer);
+            ComStandIn container = new ComStandIn(typeof(IConnectionPointContainer), this);
+            this.ComObject = Marshal.GetObjectForIUnknown(container.Pointer);
         }
 
         /// <summary>
